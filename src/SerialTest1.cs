@@ -34,4 +34,14 @@ public class SerialTest1 : MonoBehaviour
             { }
         }
     }
+
+    void readData()
+    {
+        try
+        {
+            UnityEngine.Debug.Log(sp.ReadLine());
+        }
+        catch (Exception)
+        { }
+    }
 }
