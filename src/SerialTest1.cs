@@ -26,11 +26,11 @@ public class SerialTest1 : MonoBehaviour
             try
             {
                 // ReadLine throws TimeoutException after 5 ms without a full line; the empty catch
-                // drops it and any read error, so frames without data log nothing.
+                // drops it, so frames without data log nothing.
                 UnityEngine.Debug.Log(sp.ReadLine()); //prints the serial buffer to console 
 
             }
-            catch (Exception)
+            catch (TimeoutException)
             { }
         }
     }
@@ -41,7 +41,7 @@ public class SerialTest1 : MonoBehaviour
         {
             UnityEngine.Debug.Log(sp.ReadLine());
         }
-        catch (Exception)
+        catch (TimeoutException)
         { }
     }
 }
